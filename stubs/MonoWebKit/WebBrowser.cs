@@ -59,7 +59,7 @@ namespace Mono.WebKit
                 try
                 {
                     using (WebResponse response = WebRequest.Create(address).GetResponse())
-                        arrived = response.ResponseUri.ToString();
+                        arrived = response.ResponseUri.AbsoluteUri;
                 }
                 catch (WebException)
                 {
