@@ -177,18 +177,20 @@ long WritePrivateProfileString(const char16_t *section, const char16_t *key, con
         rest = next_line(line);
         char *copy = strdup(line), *name, *value;
         int header = parse_line(copy, &name, &value);
-        if (header) {
-            if (in_sec && !done)
-                fprintf(out, "%s=%s\n", k, v), done = 1;
-            in_sec = strcasecmp(name, sec) == 0;
+        if (header && in_sec && !done) {
+            fprintf(out, "%s=%s\n", k, v);
+            done = 1;
         }
+        if (header)
+            in_sec = strcasecmp(name, sec) == 0;
         if (in_sec && !k) {
             free(copy);
             continue;
         }
         if (in_sec && !header && value && strcasecmp(name, k) == 0) {
             if (!done)
-                fprintf(out, "%s=%s\n", k, v), done = 1;
+                fprintf(out, "%s=%s\n", k, v);
+            done = 1;
         } else {
             fprintf(out, "%s\n", line);
         }

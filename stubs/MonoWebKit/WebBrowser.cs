@@ -27,7 +27,7 @@ namespace Mono.WebKit
             document = (IDocument)new Answer(typeof(IDocument), this).GetTransparentProxy();
         }
 
-        // Answers INavigation.Go(url) and IDocument.Url; every other member returns its default.
+        // Answers INavigation.Go(url) and IDocument.Url; every other member answers null.
         class Answer : RealProxy
         {
             readonly WebBrowser browser;
@@ -41,7 +41,7 @@ namespace Mono.WebKit
             {
                 IMethodCallMessage call = (IMethodCallMessage)msg;
                 object result = null;
-                if (call.MethodName == "Go" && call.ArgCount == 1 && call.GetArg(0) is string)
+                if (call.MethodName == "Go" && call.GetArg(0) is string)
                     browser.Go((string)call.GetArg(0));
                 else if (call.MethodName == "get_Url")
                     result = browser.url;
