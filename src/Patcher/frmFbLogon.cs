@@ -35,11 +35,10 @@ namespace Patcher
 
             foreach (string vp in Regex.Split(s, "&"))
             {
-                string[] singlePair = Regex.Split(vp, "=");
-                // Only a piece with exactly one '=' keeps its value. A bare name, or a piece with
-                // two or more '=', is stored under its first part with an empty value. Values are
-                // not URL-decoded, and NameValueCollection joins a repeated name into one
-                // comma-separated value.
+                string[] singlePair = vp.Split(new char[] { '=' }, 2);
+                // The value is all that follows the first '=', so a value may hold '=' itself.
+                // A bare name is stored with an empty value. Values are not URL-decoded, and
+                // NameValueCollection joins a repeated name into one comma-separated value.
                 if (singlePair.Length == 2)
                 {
                     nvc.Add(singlePair[0], singlePair[1]);

@@ -82,12 +82,12 @@ namespace Patcher.Tests
         [Fact]
         public void TheKeyIsTakenFromStartgamesQueryAsItStands()
         {
-            // No authKey hands on null, and a bare name or a piece with two '=' an empty value:
-            // the game starts with no argument. Values are not decoded; a repeated name joins
+            // No authKey hands on null, and a bare name an empty value: the game starts with no
+            // argument. A value keeps its own '='; values are not decoded; a repeated name joins
             // with a comma.
             Assert.Equal("", SignInAt("startgame.php?other=1"));
             Assert.Equal("", SignInAt("startgame.php?authKey"));
-            Assert.Equal("", SignInAt("startgame.php?authKey=a=b"));
+            Assert.Equal("YWI=", SignInAt("startgame.php?authKey=YWI="));
             Assert.Equal("a%20b", SignInAt("startgame.php?authKey=a%20b"));
             Assert.Equal("x,y", SignInAt("startgame.php?authKey=x&authKey=y"));
         }
