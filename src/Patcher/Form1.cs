@@ -8,7 +8,7 @@ namespace Patcher
 {
     public partial class Form1 : Form
     {
-        public static String dwClientLang;
+        public static String szClientLang;
         public static String szFbLogonURL;
 
         // Patcher.ini in the working folder, section [Patcher].
@@ -16,7 +16,7 @@ namespace Patcher
 
         public Form1()
         {
-            dwClientLang = ini.IniReadValue("Patcher", "Lang");
+            szClientLang = ini.IniReadValue("Patcher", "Lang");
             szFbLogonURL = ini.IniReadValue("Patcher", "FbLogonURL");
             Lang.init();
 

@@ -7,7 +7,7 @@ namespace Patcher
 {
     /// <summary>
     /// Holds the launcher's UI strings and button images for one language, chosen by init from
-    /// Form1.dwClientLang. Everything is static. Until init runs, Text returns the key name itself
+    /// Form1.szClientLang. Everything is static. Until init runs, Text returns the key name itself
     /// and every bitmap is null.
     /// </summary>
     public class Lang
@@ -21,7 +21,7 @@ namespace Patcher
         {
             // Only the exact, case-sensitive value "en" selects English. Any other value,
             // including null, selects Thai.
-            if (Form1.dwClientLang == "en")
+            if (Form1.szClientLang == "en")
             {
                 // Entries are set through the indexer, so calling init again overwrites each key
                 // instead of throwing as Add would. {0}, {1}… are filled by Text, e.g.

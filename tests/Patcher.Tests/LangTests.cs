@@ -8,7 +8,7 @@ namespace Patcher.Tests
     {
         static Dictionary<string, string> InitWith(string lang)
         {
-            Form1.dwClientLang = lang;
+            Form1.szClientLang = lang;
             Lang.dict.Clear();
             Lang.init();
             return new Dictionary<string, string>(Lang.dict);
