@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using System.Security.Cryptography;
 using System.Collections.Specialized;
 using System.Text.RegularExpressions;
 
@@ -72,11 +71,9 @@ namespace Patcher
             // key is read from that page's query.
             if (Path.GetFileName(u.LocalPath) == "startgame.php")
             {
-                String formResponse;
                 NameValueCollection mySearchCollection;
 
-                formResponse = u.Query;
-                mySearchCollection = ParseQueryString(formResponse);
+                mySearchCollection = ParseQueryString(u.Query);
                 // Null when the query has no authKey; it is passed on as is.
                 String szAuthKey = mySearchCollection["authKey"];
 
