@@ -25,7 +25,7 @@ namespace Ini
             // A null argument means "<assembly name>.ini". A relative path is made absolute
             // against the current working directory, not the executable's folder. EXE is already
             // set here because field initializers run before the constructor body.
-            path = new System.IO.FileInfo(INIPath ?? EXE + ".ini").FullName.ToString();
+            path = new System.IO.FileInfo(INIPath ?? EXE + ".ini").FullName;
         }
         string EXE = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
 
