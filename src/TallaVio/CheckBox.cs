@@ -26,7 +26,7 @@ namespace TallaVio
         /// time get the handler. The toggle handlers are attached first in InitializeComponent, so
         /// subscribers already see the new Checked value.
         /// </summary>
-        public event EventHandler Click
+        public new event EventHandler Click
         {
             add
             {
