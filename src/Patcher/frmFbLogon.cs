@@ -71,9 +71,7 @@ namespace Patcher
             // key is read from that page's query.
             if (Path.GetFileName(u.LocalPath) == "startgame.php")
             {
-                NameValueCollection mySearchCollection;
-
-                mySearchCollection = ParseQueryString(u.Query);
+                NameValueCollection mySearchCollection = ParseQueryString(u.Query);
                 // Null when the query has no authKey; it is passed on as is.
                 String szAuthKey = mySearchCollection["authKey"];
 
